@@ -68,8 +68,9 @@ namespace Lormebex.Printing {
 
         protected void SetRadioData(string key, GroupBox group) {
             List<RadioButton> radios = Ordered<RadioButton>(group);
+            int radio = GetInt(key);
             for (int i = 0; i < radios.Count; i++) {
-                radios[i].Checked = (i + 1 == GetInt(key));
+                radios[i].Checked = (i + 1 == radio);
             }
         }
 
@@ -89,8 +90,9 @@ namespace Lormebex.Printing {
 
         protected void SetCheckBoxData(string key, GroupBox group) {
             List<CheckBox> boxes = Ordered<CheckBox>(group);
+            int flags = GetInt(key);
             for (int i = 0; i < boxes.Count; i++) {
-                boxes[i].Checked = (GetInt(key) & (1 << i)) != 0;
+                boxes[i].Checked = (flags & (1 << i)) != 0;
             }
         }
     }
