@@ -100,7 +100,7 @@ namespace Lormebex.Pappa
             bool MoMFlag = radioButtonMoMhCG.Checked;
 
             double fhcg_measured = hcglab.DoubleValue;
-            double fhcgMoM = hcgMom.DoubleValue; ;
+            double fhcgMoM = hcgMom.DoubleValue;
             double multip = fhcg_measured;
 
             if (MoMFlag)

@@ -56,8 +56,8 @@ namespace Lormebex.Pappa {
             // Controls other than Pappa are ignored and the stored values stay unchanged.
             if (control is Pappa) {
                 Pappa pappa = (Pappa)control;
-                this[PAPPA_KEY] = (double)pappa.pappaMom.DoubleValue;
-                this[HCGA_KEY] = (double)pappa.hcgMom.DoubleValue;
+                this[PAPPA_KEY] = pappa.pappaMom.DoubleValue;
+                this[HCGA_KEY] = pappa.hcgMom.DoubleValue;
                 this[LABPAPPA_KEY] = pappa.pappalab.DoubleValue;
                 this[LABHCGA_KEY] = pappa.hcglab.DoubleValue;
 
@@ -86,10 +86,10 @@ namespace Lormebex.Pappa {
 
                 // Values are written with the invariant culture so the text always uses '.' as the
                 // decimal separator, whatever the Polish locale of the form.
-                pappa.pappaMom.Text = ((double)GetDouble(PAPPA_KEY)).ToString(INV);
-                pappa.hcgMom.Text = ((double)GetDouble(HCGA_KEY)).ToString(INV);
-                pappa.pappalab.Text = ((double)GetDouble(LABPAPPA_KEY)).ToString(INV);
-                pappa.hcglab.Text = ((double)GetDouble(LABHCGA_KEY)).ToString(INV);
+                pappa.pappaMom.Text = GetDouble(PAPPA_KEY).ToString(INV);
+                pappa.hcgMom.Text = GetDouble(HCGA_KEY).ToString(INV);
+                pappa.pappalab.Text = GetDouble(LABPAPPA_KEY).ToString(INV);
+                pappa.hcglab.Text = GetDouble(LABHCGA_KEY).ToString(INV);
 
                 pappa.checkBoxhcga.Checked = GetBool(HCGCHECK_KEY);
                 pappa.checkBoxPappa.Checked = GetBool(PAPPACHECK_KEY);
