@@ -122,17 +122,17 @@ namespace Lormebex.Pappa {
                 if (!EmptyVal(LABPAPPA_KEY)) {
                     render.Write("ryzyko lab.: " + GetDouble(LABPAPPA_KEY).ToString(INV) + ", ");
                 }
-                int pappaRadio = GetInt(PAPPASNHHCHECK_KEY);
+                int pappaChecks = GetInt(PAPPASNHHCHECK_KEY);
                 // Bit 1 of the stored flags selects the SN combined risk; the test is true exactly
                 // when bit 1 is already set. Defaults of 3 print both SN and HH risks.
-                if (pappaRadio == (pappaRadio | 1)) {
+                if (pappaChecks == (pappaChecks | 1)) {
                     if (!EmptyVal(SNPPAPPA_KEY)) {
                         render.Write("kombinowane ryzyko biochemiczne wg SN: " + GetString(SNPPAPPA_KEY) + ", ");
                     }
                 }
                 // Bit 2 selects the HH combined risk. The HH part is written last and carries no
                 // trailing separator, so when it is skipped the line ends with ", ".
-                if (pappaRadio == (pappaRadio | 2)) {
+                if (pappaChecks == (pappaChecks | 2)) {
                     if (!EmptyVal(HHPPAPPA_KEY)) {
                         render.Write("kombinowane ryzyko biochemiczne wg HH: " + GetString(HHPPAPPA_KEY));
                     }
@@ -151,14 +151,14 @@ namespace Lormebex.Pappa {
                 if (!EmptyVal(LABHCGA_KEY)) {
                     render.Write("ryzyko lab.: " + GetDouble(LABHCGA_KEY).ToString(INV) + ", ");
                 }
-                int hcgRadio = GetInt(HCGSNHHCHECK_KEY);
+                int hcgChecks = GetInt(HCGSNHHCHECK_KEY);
                 // Same flag test as for PAPP-A, using the hCG flag set.
-                if (hcgRadio == (hcgRadio | 1)) {
+                if (hcgChecks == (hcgChecks | 1)) {
                     if (!EmptyVal(SNHCG_KEY)) {
                         render.Write("kombinowane ryzyko biochemiczne wg SN: " + GetString(SNHCG_KEY) + ", ");
                     }
                 }
-                if (hcgRadio == (hcgRadio | 2)) {
+                if (hcgChecks == (hcgChecks | 2)) {
                     if (!EmptyVal(HHHCG_KEY)) {
                         render.Write("kombinowane ryzyko biochemiczne wg HH: " + GetString(HHHCG_KEY));
                     }
