@@ -189,7 +189,7 @@ namespace Lormebex.Pappa
         /// This is wired to the TextChanged event of all four numeric boxes, so any edit recomputes
         /// both markers.
         /// </summary>
-        private void pappaMom_TextChanged(object sender, EventArgs e)
+        private void numericTextBox_TextChanged(object sender, EventArgs e)
         {
             CalculateHCG(this.Weeks, this.RyzykoWSSN, this.RyzykoWSHH);
             CalculatePappa(this.Weeks, this.RyzykoWSSN, this.RyzykoWSHH);
@@ -451,7 +451,7 @@ namespace Lormebex.Pappa
             this.hcglab.TabIndex = 5;
             this.hcglab.Text = "0";
             this.hcglab.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.hcglab.TextChanged += new System.EventHandler(this.pappaMom_TextChanged);
+            this.hcglab.TextChanged += new System.EventHandler(this.numericTextBox_TextChanged);
             // 
             // hcgMom
             // 
@@ -466,7 +466,7 @@ namespace Lormebex.Pappa
             this.hcgMom.TabIndex = 2;
             this.hcgMom.Text = "0";
             this.hcgMom.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.hcgMom.TextChanged += new System.EventHandler(this.pappaMom_TextChanged);
+            this.hcgMom.TextChanged += new System.EventHandler(this.numericTextBox_TextChanged);
             // 
             // groupBoxPappa
             // 
@@ -573,7 +573,7 @@ namespace Lormebex.Pappa
             this.pappalab.TabIndex = 5;
             this.pappalab.Text = "0";
             this.pappalab.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.pappalab.TextChanged += new System.EventHandler(this.pappaMom_TextChanged);
+            this.pappalab.TextChanged += new System.EventHandler(this.numericTextBox_TextChanged);
             // 
             // pappaMom
             // 
@@ -588,7 +588,7 @@ namespace Lormebex.Pappa
             this.pappaMom.TabIndex = 2;
             this.pappaMom.Text = "0";
             this.pappaMom.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.pappaMom.TextChanged += new System.EventHandler(this.pappaMom_TextChanged);
+            this.pappaMom.TextChanged += new System.EventHandler(this.numericTextBox_TextChanged);
             // 
             // Pappa
             // 
