@@ -9,7 +9,7 @@ namespace Lormebex.Pappa
     /// </summary>
     public class Pappa : UserControl
     {
-        #region Static Constantns
+        #region Static Constants
         //1st Trimester
 
         private const  double PAPPA_UNAFFECTED_MEAN = 1.000;
